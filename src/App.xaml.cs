@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace ui
+{
+    public partial class App : Application
+    {
+    }
+
+}
