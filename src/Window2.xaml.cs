@@ -31,6 +31,8 @@ namespace ui
             // 间隔50ms
             dTimer.Interval = new TimeSpan(0, 0, 0, 0, 50);      
             dTimer.Start();
+            // 窗体关闭时停止定时器
+            this.Closed += delegate { dTimer.Stop(); };
         }
         // 定时更新姿态 3D 模型
         private void dTimer_Tick(object sender, EventArgs e)
@@ -46,7 +48,7 @@ namespace ui
         // Window 加载
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            FModel.rotateX.Angle = (this.mWindow1.RC_A.Value - 1520) / 10;
+            FModel.rotateX.Angle = - (this.mWindow1.RC_E.Value - 1520) / 10;
         }
  
     }
