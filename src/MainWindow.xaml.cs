@@ -19,7 +19,7 @@ namespace ui
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             Window2 modelWindow = new Window2();
-            modelWindow.mWindow1 = this;
+            modelWindow.mainWindow = this;
             // Owned, so that it closes with this window.
             modelWindow.Owner = this;
             modelWindow.Show();

@@ -15,7 +15,7 @@ namespace ui
         /// <summary>
         /// Must be set before the window is shown, since Loaded and every timer tick read it.
         /// </summary>
-        public MainWindow mWindow1;     // 主窗体
+        public MainWindow mainWindow;     // 主窗体
 
         public Window2()
         {
@@ -39,16 +39,16 @@ namespace ui
         {
             // Pulse 1520 is neutral stick and gives 0 degrees; every 10 off centre turns one
             // degree the opposite way, so 1620 gives -10.
-            FModel.rotateY.Angle = - (this.mWindow1.RC_A.Value - 1520) / 10;
-            FModel.rotateX.Angle = - (this.mWindow1.RC_E.Value - 1520) / 10;
-            FModel.rotateZ.Angle = - (this.mWindow1.RC_R.Value - 1520) / 10;
+            FModel.rotateY.Angle = - (this.mainWindow.RC_A.Value - 1520) / 10;
+            FModel.rotateX.Angle = - (this.mainWindow.RC_E.Value - 1520) / 10;
+            FModel.rotateZ.Angle = - (this.mainWindow.RC_R.Value - 1520) / 10;
       
         }
 
         // Window 加载
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            FModel.rotateX.Angle = - (this.mWindow1.RC_E.Value - 1520) / 10;
+            FModel.rotateX.Angle = - (this.mainWindow.RC_E.Value - 1520) / 10;
         }
  
     }
